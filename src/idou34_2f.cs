@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Opens go1 only when flag 110 is set; otherwise the click does nothing.
+/// </summary>
+public class idou34_2f : MonoBehaviour {
+    public Camera now1;
+    public Camera go1;
+
+    void OnMouseDown()
+    {
+        if (FlagManager.Instance.flags[110] == true)
+        {
+            now1.enabled = false;
+            go1.enabled = true;
+        }
+    }
+}

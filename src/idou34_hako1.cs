@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Opens go1 only when flag 80 is set; otherwise the click does nothing.
+/// </summary>
+public class idou34_hako1 : MonoBehaviour {
+    public Camera now1;
+    public Camera go1;
+
+    void OnMouseDown()
+    {
+        if (FlagManager.Instance.flags[80] == true)
+        {
+            now1.enabled = false;
+            go1.enabled = true;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class item8use2_no34 : MonoBehaviour {
+    public Camera now1;
+    public Camera go1;
+    public AudioClip SE1;
+
+    /// <summary>
+    /// Needs flag 91, the second pickup; clearing 18 consumes the item.
+    /// </summary>
+    void OnMouseDown() {
+        if (FlagManager.Instance.flags[18] == true && FlagManager.Instance.flags[91] == true) {
+            FlagManager.Instance.flags[143] = true;
+            FlagManager.Instance.flags[28] = true;
+            FlagManager.Instance.flags[18] = false;
+            now1.enabled = false;
+            go1.enabled = true;
+            GetComponent<AudioSource>().PlayOneShot(SE1);
+        }
+    }
+}

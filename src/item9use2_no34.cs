@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Only acts once, while flag 19 is set and 108 is still false.
+/// </summary>
+public class item9use2_no34 : MonoBehaviour {
+	public Camera now1;
+	public Camera go1;
+	public AudioClip SE1;
+	
+	void OnMouseDown(){
+		if(FlagManager.Instance.flags [19]&&FlagManager.Instance.flags [108]==false){
+			FlagManager.Instance.flags[108]=true;
+		now1.enabled=false;
+		go1.enabled=true;
+		this.GetComponent<AudioSource>().PlayOneShot(SE1);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Once flag 24 is set, both objects are hidden on every frame.
+/// </summary>
+public class item_kesi24 : MonoBehaviour {
+	public GameObject item04;
+	public GameObject saku04;
+	
+	void Update () {
+		if (FlagManager.Instance.flags [24]) {
+			item04.GetComponent<Renderer> ().enabled = false;
+			saku04.GetComponent<Renderer> ().enabled = false;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Once flag 26 is set, both objects are hidden on every frame.
+/// </summary>
+public class item_kesi26 : MonoBehaviour {
+	public GameObject item06;
+	public GameObject saku06;
+	
+	void Update () {
+		if (FlagManager.Instance.flags [26]) {
+			item06.GetComponent<Renderer> ().enabled = false;
+			saku06.GetComponent<Renderer> ().enabled = false;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Once flag 29 is set, both objects are hidden on every frame.
+/// </summary>
+public class item_kesi29 : MonoBehaviour {
+	public GameObject item09;
+	public GameObject saku09;
+	
+	void Update () {
+		if (FlagManager.Instance.flags [29]) {
+			item09.GetComponent<Renderer> ().enabled = false;
+			saku09.GetComponent<Renderer> ().enabled = false;
+		}
+	}
+}

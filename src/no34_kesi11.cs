@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Hides mo3 on every frame once flag 113 is set.
+/// </summary>
+public class no34_kesi11 : MonoBehaviour {
+	public GameObject mo3;
+	
+	void Update(){
+		if (FlagManager.Instance.flags [113] == true) {
+			mo3.GetComponent<Renderer> ().enabled = false;
+		}
+	}
+}

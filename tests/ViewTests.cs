@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 // Jobs 8 to 10: moving between views, moves that depend on progress, button feedback.
@@ -16,7 +17,7 @@ public class ViewTests : SceneTest
     public void ReleasingABackButtonShowsItsButtonsAgainAndMoves()
     {
         botan_go3 back = Place<botan_go3>();
-        back.botan2.GetComponent<UnityEngine.Renderer>().enabled = false;
+        back.botan2.GetComponent<Renderer>().enabled = false;
         Release(back);
         Assert.True(Shown(back.botan1) && Shown(back.botan2) && Shown(back.botan3));
         Assert.Equal(new[] { "go1" }, Views(back));

@@ -92,6 +92,55 @@ public class ItemTests : SceneTest
         Assert.Same(picture.suuji1, Picture(picture));
     }
 
+    [Fact]
+    public void Job12_SelectingASlotHoldsItsItemForTheInventoryAndItsUse()
+    {
+        item1get2_no34 pickup = Place<item1get2_no34>();
+        item_sentaku slot = Place<item_sentaku>();
+        slot.item = 1;
+        aboutitem inventory = Place<aboutitem>();
+        camera_close close = Place<camera_close>();
+        close.camera01 = inventory.item1_1;
+        close.wa1 = slot.wa;
+        item1use_no34 place = Place<item1use_no34>();
+        Tap(pickup);
+        Tap(close);
+        Tap(slot);
+        Frame();
+        Assert.True(Shown(slot.wa));
+        Tap(inventory);
+        Assert.Equal(new[] { "item1_1" }, Views(inventory));
+        Tap(close);
+        Frame();
+        Assert.Empty(Views(inventory));
+        Assert.False(Shown(slot.wa));
+        Tap(slot);
+        Tap(place);
+        Assert.True(Flags[123] && Flags[21]);
+        Assert.Equal(new[] { place.SE2 }, Sounds(place));
+    }
+
+    [Fact]
+    public void SlotHoldsOnlyAnItemInTheInventoryAndOneAtATime()
+    {
+        item_sentaku first = Place<item_sentaku>();
+        first.item = 1;
+        item_sentaku second = Place<item_sentaku>();
+        second.item = 2;
+        Tap(first);
+        Assert.False(Flags[11]);
+        SetFlags(1, 2);
+        Tap(first);
+        Tap(second);
+        Frame();
+        Assert.False(Flags[11] || Shown(first.wa));
+        Assert.True(Flags[12] && Shown(second.wa));
+        Flags[21] = true;
+        Tap(first);
+        Assert.False(Flags[11]);
+        Assert.True(Flags[12]);
+    }
+
     [Theory]
     [InlineData(new[] { 11, 78, 79 }, "item1_2")]
     [InlineData(new[] { 11, 78, 79, 80 }, "item1_3")]

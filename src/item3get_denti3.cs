@@ -21,7 +21,7 @@ public class item3get_denti3 : MonoBehaviour
             go1.enabled = true;
             GetComponent<AudioSource>().PlayOneShot(SE);
         }
-        else if (FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106])
+        else if (FlagManager.Instance.flags[104] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106])
         {
             FlagManager.Instance.flags[105] = true;
             FlagManager.Instance.flags[114] = true;
@@ -29,7 +29,7 @@ public class item3get_denti3 : MonoBehaviour
             go1.enabled = true;
             GetComponent<AudioSource>().PlayOneShot(SE);
         }
-        else if (!FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106])
+        else if (!FlagManager.Instance.flags[104] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106])
         {
             FlagManager.Instance.flags[104] = true;
             FlagManager.Instance.flags[3] = true;

@@ -70,6 +70,20 @@ public class ItemTests : SceneTest
         Assert.Equal(new[] { "go1", "item2" }, Views(battery));
     }
 
+
+    [Fact]
+    public void ThirdBatteryStepsThrough104To106AfterItemThreeWasPickedUpElsewhere()
+    {
+        Tap(Place<item3get2_no34>());
+        item3get_denti3 battery = Place<item3get_denti3>();
+        Tap(battery);
+        Assert.True(Flags[104] && Flags[114]);
+        Assert.False(Flags[105]);
+        Tap(battery);
+        Assert.True(Flags[105] && !Flags[106]);
+        Tap(battery);
+        Assert.True(Flags[106]);
+    }
     [Fact]
     public void Job12_InventoryOpensTheHeldItemsCloseUpAndCloseClearsIt()
     {

@@ -20,8 +20,12 @@ public class denpa_ten : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
     {
-        // While camera_den is off, nextTime stops moving, so after a long pause several frames in
-        // a row can each toggle once until nextTime catches up.
+        // While camera_den is off, nextTime follows the clock, so the blink starts afresh when it
+        // comes on again.
+        if (!camera_den.enabled)
+        {
+            nextTime = Time.time;
+        }
         if (Time.time > nextTime && camera_den.enabled)
         {
             den1.GetComponent<Renderer>().enabled = !den1.GetComponent<Renderer>().enabled;

@@ -119,9 +119,8 @@ public class suuji1_1_2d : MonoBehaviour
 
     void Start()
     {
-        SpriteRenderer mySpriteRenderer = gameObject.GetComponent<SpriteRenderer>();
         // Start shows 0 but does not reset flag 74.
-        mySpriteRenderer.sprite = suuji0;
+        GetComponent<SpriteRenderer>().sprite = suuji0;
     }
 
     void OnMouseDown()
@@ -130,15 +129,13 @@ public class suuji1_1_2d : MonoBehaviour
         // unchanged.
         if (GetComponent<SpriteRenderer>().sprite == suuji0)
         {
-            SpriteRenderer mySpriteRenderer = gameObject.GetComponent<SpriteRenderer>();
-            mySpriteRenderer.sprite = suuji1;
+            GetComponent<SpriteRenderer>().sprite = suuji1;
             GetComponent<AudioSource>().PlayOneShot(SE);
         }
 
         else if (GetComponent<SpriteRenderer>().sprite == suuji1)
         {
-            SpriteRenderer mySpriteRenderer = gameObject.GetComponent<SpriteRenderer>();
-            mySpriteRenderer.sprite = suuji2;
+            GetComponent<SpriteRenderer>().sprite = suuji2;
             GetComponent<AudioSource>().PlayOneShot(SE);
         }
 

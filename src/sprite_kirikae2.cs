@@ -11,8 +11,7 @@ public class sprite_kirikae2 : MonoBehaviour
 	void Update ()
 	{
 		if(FlagManager.Instance.flags[120]==true){
-			SpriteRenderer render = gameObject.GetComponent<SpriteRenderer>();
-			render.sprite = midori;
+			GetComponent<SpriteRenderer>().sprite = midori;
 		}
 	}
 }

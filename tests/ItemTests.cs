@@ -1,10 +1,10 @@
 using Xunit;
 
-// Jobs 11 to 13: picking up items, looking at the held item, using items.
+// Picking up items, looking at the held item, using items.
 public class ItemTests : SceneTest
 {
     [Fact]
-    public void Job11_PickingUpAnItemOpensItsViewAndSlotUntilItIsUsed()
+    public void PickingUpAnItemOpensItsViewAndSlotUntilItIsUsed()
     {
         item_seigyo slots = Place<item_seigyo>();
         item_kesi21 usedUp = Place<item_kesi21>();
@@ -85,7 +85,7 @@ public class ItemTests : SceneTest
         Assert.True(Flags[106]);
     }
     [Fact]
-    public void Job12_InventoryOpensTheHeldItemsCloseUpAndCloseClearsIt()
+    public void InventoryOpensTheHeldItemsCloseUpAndCloseClearsIt()
     {
         SetFlags(11, 78);
         aboutitem inventory = Place<aboutitem>();
@@ -107,7 +107,7 @@ public class ItemTests : SceneTest
     }
 
     [Fact]
-    public void Job12_SelectingASlotHoldsItsItemForTheInventoryAndItsUse()
+    public void SelectingASlotHoldsItsItemForTheInventoryAndItsUse()
     {
         item1get2_no34 pickup = Place<item1get2_no34>();
         item_sentaku slot = Place<item_sentaku>();
@@ -195,7 +195,7 @@ public class ItemTests : SceneTest
     }
 
     [Fact]
-    public void Job13_UsingTheRightItemMovesTheGameOn()
+    public void UsingTheRightItemMovesTheGameOn()
     {
         item1use_no34 place = Place<item1use_no34>();
         Tap(place);

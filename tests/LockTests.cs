@@ -1,12 +1,11 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 14 to 19: the number, colour, shape and letter locks, the switch panel, the picture and door
-// checks.
+// The number, colour, shape and letter locks, the switch panel, the picture and door checks.
 public class LockTests : SceneTest
 {
     [Fact]
-    public void Job14_NumberLockOpensOnceWithTheDialsOn7759()
+    public void NumberLockOpensOnceWithTheDialsOn7759()
     {
         suuji1_1 first = Place<suuji1_1>();
         suuji1_2 second = Place<suuji1_2>();
@@ -81,7 +80,7 @@ public class LockTests : SceneTest
     }
 
     [Fact]
-    public void Job15_ColourLockOpensWithFlags74To76()
+    public void ColourLockOpensWithFlags74To76()
     {
         iro1_1 first = Place<iro1_1>();
         iro1_2 second = Place<iro1_2>();
@@ -113,7 +112,7 @@ public class LockTests : SceneTest
     }
 
     [Fact]
-    public void Job16_SixTileLockOpensWithFlags64To67()
+    public void SixTileLockOpensWithFlags64To67()
     {
         zukei6_1 first = Place<zukei6_1>();
         zukei6_2 second = Place<zukei6_2>();
@@ -152,7 +151,7 @@ public class LockTests : SceneTest
     }
 
     [Fact]
-    public void Job17_SwitchTapFlipsItsFlagAndThePictureFollows()
+    public void SwitchTapFlipsItsFlagAndThePictureFollows()
     {
         zukei_onoff1 onoff = Place<zukei_onoff1>();
         Frame();
@@ -169,7 +168,7 @@ public class LockTests : SceneTest
     }
 
     [Fact]
-    public void Job18_LetterLockOpensWithFlags98To102And120()
+    public void LetterLockOpensWithFlags98To102And120()
     {
         Flags[120] = true;
         pass_eiji2_1 first = Place<pass_eiji2_1>();
@@ -205,7 +204,7 @@ public class LockTests : SceneTest
     }
 
     [Fact]
-    public void Job19_PictureCheckNeedsFlags119And120AndTheSpritesTurnGreen()
+    public void PictureCheckNeedsFlags119And120AndTheSpritesTurnGreen()
     {
         botan_pic check = Place<botan_pic>();
         sprite_kirikae1 left = Place<sprite_kirikae1>();

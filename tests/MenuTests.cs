@@ -2,11 +2,11 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Jobs 1 to 7: title, new game, settings, save, continue, music and language.
+// Title, new game, settings, save, continue, music and language.
 public class MenuTests : SceneTest
 {
     [Fact]
-    public void Job01_TappingTheTitleFadesIntoRoom1()
+    public void TappingTheTitleFadesIntoRoom1()
     {
         PlaceFader();
         start title = Place<start>();
@@ -38,7 +38,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job02_NewGameClearsEveryFlag()
+    public void NewGameClearsEveryFlag()
     {
         SetFlags(1, 116, 162);
         Place<flog_riset>();
@@ -47,7 +47,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job03_SettingsOpenAndCloseHidingTheSaveMark()
+    public void SettingsOpenAndCloseHidingTheSaveMark()
     {
         config open = Place<config>();
         config_close close = Place<config_close>();
@@ -60,7 +60,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job04_SaveStoresEveryFlagAndShowsTheMark()
+    public void SaveStoresEveryFlagAndShowsTheMark()
     {
         SetFlags(7, 162);
         gamesave save = Place<gamesave>();
@@ -75,7 +75,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job05_ContinueAfterARestartRestoresTheSavedFlagsAndFadesToRoom1()
+    public void ContinueAfterARestartRestoresTheSavedFlagsAndFadesToRoom1()
     {
         SetFlags(3, 116);
         Tap(Place<gamesave>());
@@ -108,7 +108,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job06_MusicButtonFlipsFlag116AndTheMusic()
+    public void MusicButtonFlipsFlag116AndTheMusic()
     {
         AudioSource music = new GameObject("BGM").AddComponent<AudioSource>();
         bgm button = Place<bgm>();
@@ -140,7 +140,7 @@ public class MenuTests : SceneTest
     }
 
     [Fact]
-    public void Job07_LanguageButtonsSwitchTheLabels()
+    public void LanguageButtonsSwitchTheLabels()
     {
         kotoba_usa english = Place<kotoba_usa>();
         kotoba_japan japanese = Place<kotoba_japan>();

@@ -4,11 +4,11 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
 
-// Jobs 22 to 25: ads, share, the offline notice and the back button.
+// Ads, share, the offline notice and the back button.
 public class PluginTests : SceneTest
 {
     [Fact]
-    public void Job22_RoomAdsShowAndTheirButtonsWork()
+    public void RoomAdsShowAndTheirButtonsWork()
     {
         Place<admob_bana>();
         nend_bana nend = Place<nend_bana>();
@@ -42,7 +42,7 @@ public class PluginTests : SceneTest
     }
 
     [Fact]
-    public void Job23_ShareCapturesTheScreenThenSharesItWithTheAndroidLink()
+    public void ShareCapturesTheScreenThenSharesItWithTheAndroidLink()
     {
         Application.platform = RuntimePlatform.Android;
         string image = Application.persistentDataPath + "/image.png";
@@ -67,7 +67,7 @@ public class PluginTests : SceneTest
     }
 
     [Fact]
-    public void Job24_OfflineNoticeShowsOnlyWhileOffline()
+    public void OfflineNoticeShowsOnlyWhileOffline()
     {
         camera_denpa notice = Place<camera_denpa>();
         Frame();
@@ -99,7 +99,7 @@ public class PluginTests : SceneTest
     }
 
     [Fact]
-    public void Job25_BackButtonOnAndroidAsksToQuitAndYesQuits()
+    public void BackButtonOnAndroidAsksToQuitAndYesQuits()
     {
         Application.platform = RuntimePlatform.Android;
         Place<daiarogu>();

@@ -1,11 +1,11 @@
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Jobs 20 and 21: timed scenes and the endings.
+// Timed scenes and the endings.
 public class TimedTests : SceneTest
 {
     [Fact]
-    public void Job20_TimedSceneHidesItsPartsOnScheduleThenMoves()
+    public void TimedSceneHidesItsPartsOnScheduleThenMoves()
     {
         Flags[112] = true;
         jikansa1_no34 timed = Place<jikansa1_no34>();
@@ -55,7 +55,7 @@ public class TimedTests : SceneTest
     }
 
     [Fact]
-    public void Job21_ExitRemovesTheBannerAndFadesToTheEndingOnce()
+    public void ExitRemovesTheBannerAndFadesToTheEndingOnce()
     {
         PlaceFader();
         Place<admob_bana>();

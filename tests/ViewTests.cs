@@ -1,11 +1,11 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 8 to 10: moving between views, moves that depend on progress, button feedback.
+// Moving between views, moves that depend on progress, button feedback.
 public class ViewTests : SceneTest
 {
     [Fact]
-    public void Job08_ArrowMovesToTheNextViewWithItsSound()
+    public void ArrowMovesToTheNextViewWithItsSound()
     {
         goto1 arrow = Place<goto1>();
         Tap(arrow);
@@ -29,7 +29,7 @@ public class ViewTests : SceneTest
     [InlineData(true, false, "go2")]
     [InlineData(true, true, "go3")]
     [InlineData(false, true, "now1")]
-    public void Job09_SwitchOpensTheViewThatItsFlagsChoose(bool flag109, bool flag110, string view)
+    public void SwitchOpensTheViewThatItsFlagsChoose(bool flag109, bool flag110, string view)
     {
         Flags[109] = flag109;
         Flags[110] = flag110;
@@ -96,7 +96,7 @@ public class ViewTests : SceneTest
     }
 
     [Fact]
-    public void Job10_PressedSpritesHideAndComeBackOnRelease()
+    public void PressedSpritesHideAndComeBackOnRelease()
     {
         botan_kesi button = Place<botan_kesi>();
         botan_seigyo1 back1 = Place<botan_seigyo1>();
